@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -7,9 +8,12 @@ using UnityEngine;
 
 namespace dorvivel.BR18
 {
+    [BepInPlugin("dorvivel.BR18", "BR18", "1.0.0")]
     // ReSharper disable once InconsistentNaming
     public partial class BR18Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolves to the folder holding this plugin's DLL, so bundled content is found there
         /// wherever the plugin is installed.
@@ -26,7 +30,7 @@ namespace dorvivel.BR18
         {
             // Patches are applied before content registration, so they are already in place when
             // the loader handles the bundle.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "dorvivel.BR18");
+            new Harmony("dorvivel.BR18").PatchAll(Assembly.GetExecutingAssembly());
 
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "dorvivel.BR18", "", "", "br18", "");
         }
